@@ -1,7 +1,7 @@
 namespace EZ_Image_Converter.My
 {
     // The program's application object: VB's application framework starts it and opens Form1.
-    internal partial class MyApplication : Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase
+    internal class MyApplication : Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase
     {
         [System.STAThread()]
         internal static void Main(string[] Args)
