@@ -79,9 +79,10 @@ namespace EZ_Image_Converter.Tests
         {
             ClickThrough(Form.Button1, Form.OpenFileDialog1, Picture("in.png"));
             Form.ComboBox1.SelectedItem = item;
-            var path = Path.Combine(Folder, "out." + format.ToLower());
+            var extension = format.ToLower();
+            var path = Path.Combine(Folder, "out." + extension);
             ClickThrough(Form.Button2, Form.SaveFileDialog1, path);
-            Assert.EndsWith("|*." + format.ToLower(), Form.SaveFileDialog1.Filter);
+            Assert.EndsWith("|*." + extension, Form.SaveFileDialog1.Filter);
             var expected = (ImageFormat)typeof(ImageFormat).GetProperty(format).GetValue(null);
             using (var image = Image.FromFile(path))
             {
