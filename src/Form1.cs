@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;
+using System.IO;
 using System.Windows.Forms;
 
 namespace EZ_Image_Converter
@@ -24,7 +25,12 @@ namespace EZ_Image_Converter
             try
             {
                 if (OpenFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
-                    PictureBox1.Image = Image.FromFile(OpenFileDialog1.FileName);
+                {
+                    var previous = PictureBox1.Image;
+                    PictureBox1.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(OpenFileDialog1.FileName)));
+                    if (previous != null)
+                        previous.Dispose();
+                }
             }
             catch (Exception)
             {
@@ -48,6 +54,7 @@ namespace EZ_Image_Converter
                 }
                 catch (Exception)
                 {
+                    MessageBox.Show("The image could not be converted.", SaveFileDialog1.Title, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             if (Equals(ComboBox1.SelectedItem, "PNG (Portable Network Graphics)"))
@@ -60,6 +67,7 @@ namespace EZ_Image_Converter
                 }
                 catch (Exception)
                 {
+                    MessageBox.Show("The image could not be converted.", SaveFileDialog1.Title, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             if (Equals(ComboBox1.SelectedItem, "GIF (Graphics Interchange Format)"))
@@ -72,6 +80,7 @@ namespace EZ_Image_Converter
                 }
                 catch (Exception)
                 {
+                    MessageBox.Show("The image could not be converted.", SaveFileDialog1.Title, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             if (Equals(ComboBox1.SelectedItem, "BMP (Bitmap)"))
@@ -84,6 +93,7 @@ namespace EZ_Image_Converter
                 }
                 catch (Exception)
                 {
+                    MessageBox.Show("The image could not be converted.", SaveFileDialog1.Title, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
 

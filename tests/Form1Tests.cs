@@ -24,10 +24,12 @@ namespace EZ_Image_Converter.Tests
             Directory.Delete(Folder, true);
         }
 
-        // Clicks the button; a timer answers the file dialog that it opens with the path.
-        private static void ClickThrough(Button button, FileDialog dialog, string path)
+        // Clicks the button; a timer answers the file dialog that it opens with the path,
+        // and any message after it. Returns how many windows were answered.
+        private static int ClickThrough(Button button, FileDialog dialog, string path)
         {
             dialog.FileName = path;
+            var answered = 0;
             using (var timer = new Timer { Interval = 100 })
             {
                 timer.Tick += (sender, e) =>
@@ -36,7 +38,7 @@ namespace EZ_Image_Converter.Tests
                     {
                         if (form.Modal && form.AcceptButton != null)
                         {
-                            timer.Stop();
+                            answered++;
                             form.AcceptButton.PerformClick();
                             return;
                         }
@@ -45,6 +47,7 @@ namespace EZ_Image_Converter.Tests
                 timer.Start();
                 button.PerformClick();
             }
+            return answered;
         }
 
         private string Picture(string name)
@@ -94,7 +97,7 @@ namespace EZ_Image_Converter.Tests
         public void MistakesArePassedOver()
         {
             var path = Path.Combine(Folder, "out.png");
-            ClickThrough(Form.Button2, Form.SaveFileDialog1, path);
+            Assert.Equal(2, ClickThrough(Form.Button2, Form.SaveFileDialog1, path));
             Assert.False(File.Exists(path));
 
             ClickThrough(Form.Button1, Form.OpenFileDialog1, Picture("in.png"));
