@@ -26,19 +26,10 @@ namespace EZ_Image_Converter.My {
         public static MySettings Default {
             get {
                 if ((addedHandler == false)) {
-                    object obj = addedHandlerLockObject;
-                    Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-                    bool lockTaken = false;
-                    try {
-                        System.Threading.Monitor.Enter(obj, ref lockTaken);
+                    lock (addedHandlerLockObject) {
                         if ((addedHandler == false)) {
                             global::EZ_Image_Converter.My.MyProject.Application.Shutdown += new Microsoft.VisualBasic.ApplicationServices.ShutdownEventHandler(AutoSaveSettings);
                             addedHandler = true;
-                        }
-                    }
-                    finally {
-                        if (lockTaken) {
-                            System.Threading.Monitor.Exit(obj);
                         }
                     }
                 }
